@@ -45,6 +45,7 @@ namespace Desktop_App2
                             profile.agee.Text = Convert.ToString(user.Age);
                             profile.gender.Text = user.Gender;
                             profile.city.Text = user.City;
+                            profile.phone.Text = user.Phone_Number;
                             NavigationService.Navigate(profile);
                         }
                     }
