@@ -37,7 +37,7 @@ namespace Desktop_App2
                 
                     foreach (User_ user in DE.User_)
                     {
-                        if (phone2.Text == user.Phone_Number)
+                        if (phone2.Text == user.Phone_Number && pass1.Text == user.Password_)
                         {
                             Profile profile = new Profile();
                             profile.name1.Text = user.Username;
@@ -47,8 +47,10 @@ namespace Desktop_App2
                             profile.city.Text = user.City;
                             profile.phone.Text = user.Phone_Number;
                             NavigationService.Navigate(profile);
+                            return;
                         }
                     }
+                    MessageBox.Show("Error");
                 
 
             }
