@@ -24,7 +24,7 @@ namespace Desktop_App2
             User_ u = new User_();
             u.City = city2.Text;
             u.Username = username4.Text;
-            u = DE.User_.FirstOrDefault(x => x.Username == username4.Text);
+            u = DE.User_.AsNoTracking().FirstOrDefault(x => x.Username == username4.Text);
             if (u == null) u = new User_();
             if (username4.Text != "" && city2.Text != "")
             {
