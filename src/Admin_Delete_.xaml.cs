@@ -7,7 +7,7 @@ using System.Windows.Controls;
 namespace Desktop_App2
 {
     /// <summary>
-    /// Interaction logic for Admin(Delete).xaml
+    /// Interaction logic for Admin_Delete_.xaml
     /// </summary>
     public partial class Admin_Delete_ : Page
     {
