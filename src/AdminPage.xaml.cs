@@ -21,10 +21,7 @@ namespace Desktop_App2
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            User_ u = new User_();
-            u.City = city2.Text;
-            u.Username = username4.Text;
-            u = DE.User_.AsNoTracking().FirstOrDefault(x => x.Username == username4.Text);
+            User_ u = DE.User_.AsNoTracking().FirstOrDefault(x => x.Username == username4.Text);
             if (u == null) u = new User_();
             if (username4.Text != "" && city2.Text != "")
             {

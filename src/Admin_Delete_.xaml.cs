@@ -21,9 +21,7 @@ namespace Desktop_App2
 
         private void Button_Click_1(object sender, RoutedEventArgs e)
         {
-            User_ u = new User_();
-            u.Phone_Number = phone2.Text;
-            u = DE.User_.FirstOrDefault(x => x.Phone_Number == phone2.Text);
+            User_ u = DE.User_.FirstOrDefault(x => x.Phone_Number == phone2.Text);
             if (u != null)
             {
                 DE.User_.Remove(u);

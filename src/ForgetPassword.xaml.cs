@@ -25,8 +25,7 @@ namespace Desktop_App2
             bool hasDigit = false;
             bool hasSpecial = false;
             string specialcharacter = "!@#$%^&*()";
-            var s = pass;
-            foreach(char character in s)
+            foreach(char character in pass)
             {
                 if(character>= 'A' && character<='Z')
                 {
@@ -52,11 +51,8 @@ namespace Desktop_App2
         {
             if (IsValidPassword(newpass.Text ))
             {
-                User_ u = new User_();
-                var x1 = newpass.Text;
-                var x2 = confirmpass.Text;
-                u = DE.User_.FirstOrDefault(x=>x.Phone_Number == phonenumber2.Text);
-                if (x1 == x2 && phonenumber2.Text.Length == 11 && u != null)
+                User_ u = DE.User_.FirstOrDefault(x=>x.Phone_Number == phonenumber2.Text);
+                if (newpass.Text == confirmpass.Text && phonenumber2.Text.Length == 11 && u != null)
                 {
                     DE.User_.AddOrUpdate(u);
                     u.Password_ = newpass.Text;
